@@ -1,0 +1,60 @@
+namespace ValmeTro {
+    using System;
+    using System.Collections.Specialized;
+    using System.Xml.Serialization;
+    /// <summary>
+    /// Marked serializable so the whole settings object can be persisted; the
+    /// System.Xml.Serialization import suggests XML, where only public fields and read-write
+    /// properties are written.
+    /// </summary>
+    [System.Serializable()]
+    public class BackupSettings {
+        public System.Collections.Specialized.StringCollection Items;
+        private string _destinationPath;
+        private string _backupProgram;
+        private int _interval;
+        /// <summary>
+        /// Defaults to DateTime.MinValue until a run is recorded.
+        /// </summary>
+        private System.DateTime _lastRun;
+        public BackupSettings() {
+            {
+                // Created here so a fresh or deserialized instance never starts with a null list;
+                // an empty collection means nothing to back up.
+                this.Items = new System.Collections.Specialized.StringCollection();
+            }
+        }
+        public string DestinationPath {
+            get {
+                return _destinationPath;
+            }
+            set {
+                _destinationPath = value;
+            }
+        }
+        public string BackupProgram {
+            get {
+                return _backupProgram;
+            }
+            set {
+                _backupProgram = value;
+            }
+        }
+        public int Interval {
+            get {
+                return _interval;
+            }
+            set {
+                _interval = value;
+            }
+        }
+        public System.DateTime LastRun {
+            get {
+                return _lastRun;
+            }
+            set {
+                _lastRun = value;
+            }
+        }
+    }
+}
