@@ -7,21 +7,21 @@ namespace ValmeTro {
     /// System.Xml.Serialization import suggests XML, where only public fields and read-write
     /// properties are written.
     /// </summary>
-    [System.Serializable()]
+    [Serializable]
     public class BackupSettings {
-        public System.Collections.Specialized.StringCollection Items;
+        public StringCollection Items;
         private string _destinationPath;
         private string _backupProgram;
         private int _interval;
         /// <summary>
         /// Defaults to DateTime.MinValue until a run is recorded.
         /// </summary>
-        private System.DateTime _lastRun;
+        private DateTime _lastRun;
         public BackupSettings() {
             {
                 // Created here so a fresh or deserialized instance never starts with a null list;
                 // an empty collection means nothing to back up.
-                this.Items = new System.Collections.Specialized.StringCollection();
+                Items = new StringCollection();
             }
         }
         public string DestinationPath {
@@ -48,7 +48,7 @@ namespace ValmeTro {
                 _interval = value;
             }
         }
-        public System.DateTime LastRun {
+        public DateTime LastRun {
             get {
                 return _lastRun;
             }
