@@ -18,11 +18,9 @@ namespace ValmeTro {
         /// </summary>
         private DateTime _lastRun;
         public BackupSettings() {
-            {
-                // Created here so a fresh or deserialized instance never starts with a null list;
-                // an empty collection means nothing to back up.
-                Items = new StringCollection();
-            }
+            // Created here so a fresh or deserialized instance never starts with a null list;
+            // an empty collection means nothing to back up.
+            Items = new StringCollection();
         }
         public string DestinationPath {
             get {
