@@ -1,11 +1,9 @@
 namespace ValmeTro {
     using System;
     using System.Collections.Specialized;
-    using System.Xml.Serialization;
     /// <summary>
-    /// Marked serializable so the whole settings object can be persisted; the
-    /// System.Xml.Serialization import suggests XML, where only public fields and read-write
-    /// properties are written.
+    /// Marked serializable so the whole settings object can be persisted as XML, where
+    /// XmlSerializer writes only public fields and read-write properties.
     /// </summary>
     [Serializable]
     public class BackupSettings {
